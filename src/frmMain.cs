@@ -1,0 +1,535 @@
+#pragma warning disable 1591
+
+using System;
+using System.Diagnostics;
+using System.IO.Ports;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+namespace Streak_RC_Config
+{
+	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+	public partial class frmMain : System.Windows.Forms.Form
+	{
+
+		public frmMain()
+		{
+			Load += new System.EventHandler(FrmMain_Load);
+			SavedPort = "PORT";
+			// StartupDone stays false while settings are applied at startup, so the checkbox
+			// handlers do not rewrite the file as it is loaded.
+			StartupDone = false;
+			// The config file always sits next to the executable.
+			FileName = System.Windows.Forms.Application.StartupPath + "\\config.stc";
+			InitializeComponent();
+		}
+
+        string Got;
+        string Comin;
+        string OutTemp;
+        string ConfigText;
+        string SavedPort;
+        bool StartupDone;
+        string FileName;
+        int CharCount;
+        char PrevChar;
+        public string Parameters;
+        /// <summary>
+        /// The config file holds six fields separated by CR, in this order: auto-scan flag, port
+        /// name, baud index, ASCII, hex and decimal enable flags. LoadValues reads the fields by
+        /// these positions.
+        /// </summary>
+        public void SaveConfig()
+        {
+            ConfigText = chkAutoScanPorts.Checked.ToString() + "\r" + cmbCOM.SelectedItem + "\r" + cmbBaud.SelectedIndex + "\r" + ChkEnableAscii.Checked + "\r" + chkEnableHex.Checked + "\r" + chkEnableDEC.Checked;
+            SaveTextToFile(ConfigText, FileName);
+
+        }
+        /// <summary>
+        /// SaveFailed actually means "all fields valid": any check that fails clears it, and the
+        /// values are applied only while it stays true.
+        /// </summary>
+        public void LoadValues()
+        {
+            string LoadedValues = "";
+            // The file is opened outside the try block, so a missing file throws to the caller
+            // instead of being rewritten with the current settings.
+            System.IO.StreamReader MyReader = new System.IO.StreamReader(FileName);
+            bool SaveFailed = true;
+            LoadedValues = MyReader.ReadToEnd();
+            MyReader.Close();
+            string[] strSplitValues = LoadedValues.Split('\r');
+            try
+            {
+                if (!(strSplitValues[0].Contains("True") | strSplitValues[0].Contains("False")))
+                {
+                    SaveFailed = false;
+                }
+                if (!strSplitValues[1].Contains("COM"))
+                {
+                    SaveFailed = false;
+                }
+                // The baud index is accepted from 0 to 10. The baud list has ten entries, indices
+                // 0..9, so index 10 throws in the setter below, and the catch then rewrites the
+                // file.
+                if (!(Conversion.Val(strSplitValues[2]) >= 0 & Conversion.Val(strSplitValues[2]) <= 10))
+                {
+                    SaveFailed = false;
+                }
+                if (!(strSplitValues[3].Contains("True") | strSplitValues[3].Contains("False")))
+                {
+                    SaveFailed = false;
+                }
+                if (!(strSplitValues[4].Contains("True") | strSplitValues[4].Contains("False")))
+                {
+                    SaveFailed = false;
+                }
+                if (!(strSplitValues[5].Contains("True") | strSplitValues[5].Contains("False")))
+                {
+                    SaveFailed = false;
+                }
+                if (SaveFailed)
+                {
+
+                    if (strSplitValues[0] == "True")
+                    {
+                        chkAutoScanPorts.Checked = true;
+                    }
+                    else if (strSplitValues[0] == "False")
+                    {
+                        chkAutoScanPorts.Checked = false;
+                    }
+                    // The port is only remembered here, not selected. Lines that hold "True" or
+                    // "False" with extra text pass the checks but leave the checkbox as it is.
+                    SavedPort = strSplitValues[1];
+                    cmbBaud.SelectedIndex = (int)Math.Round(Conversion.Val(strSplitValues[2]));
+                    if (strSplitValues[3] == "True")
+                    {
+                        ChkEnableAscii.Checked = true;
+                    }
+                    else if (strSplitValues[3] == "False")
+                    {
+                        ChkEnableAscii.Checked = false;
+                    }
+                    if (strSplitValues[4] == "True")
+                    {
+                        chkEnableHex.Checked = true;
+                    }
+                    else if (strSplitValues[4] == "False")
+                    {
+                        chkEnableHex.Checked = false;
+                    }
+                    if (strSplitValues[5] == "True")
+                    {
+                        chkEnableDEC.Checked = true;
+                    }
+                    else if (strSplitValues[5] == "False")
+                    {
+                        chkEnableDEC.Checked = false;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                SaveFailed = false;
+                SaveConfig();
+            }
+
+        }
+        /// <summary>
+        /// ErrInfo is a by-value parameter, so the message stored in it never reaches the caller.
+        /// Only the return value reports success.
+        /// </summary>
+        public bool SaveTextToFile(string strData, string FullPath, string ErrInfo = "")
+        {
+            bool bAns = false;
+            try
+            {
+                System.IO.StreamWriter objReader = new System.IO.StreamWriter(FullPath);
+                objReader.Write(strData);
+                objReader.Close();
+                bAns = true;
+            }
+            catch (Exception Ex)
+            {
+                bAns = false;
+                ErrInfo = Ex.Message;
+            }
+            return bAns;
+        }
+
+        private void BtnDTRon_Click(System.Object sender, System.EventArgs e)
+        {
+            if (CM1.DTREnable == true)
+            {
+                CM1.DTREnable = false;
+                btnDTRon.Text = "TURN DTR ON";
+            }
+            else
+            {
+                CM1.DTREnable = true;
+                btnDTRon.Text = "TURN DTR OFF";
+            }
+
+        }
+        private void BtnRTSon_Click(System.Object sender, System.EventArgs e)
+        {
+            if (CM1.RTSEnable == true)
+            {
+                CM1.RTSEnable = false;
+                btnRTSon.Text = "TURN RTS ON";
+            }
+            else
+            {
+                CM1.RTSEnable = true;
+                btnRTSon.Text = "TURN RTS OFF";
+            }
+        }
+        private void BtnSendNewline_Click(System.Object sender, System.EventArgs e)
+        {
+            if (CM1.PortOpen)
+            {
+                CM1.Output = "\r\n";
+            }
+        }
+
+        private void BtnClearASC_Click(object sender, System.EventArgs e)
+        {
+            txtASC.Clear();
+        }
+
+        private void BtnClearHex_Click(object sender, System.EventArgs e)
+        {
+            txtHEX.Clear();
+        }
+
+        private void BtnClearDec_Click(object sender, System.EventArgs e)
+        {
+            txtDEC.Clear();
+        }
+
+        private void ChkRudRev_CheckedChanged(object sender, System.EventArgs e)
+        {
+
+        }
+
+        private void BtnCLearAll_Click(object sender, System.EventArgs e)
+        {
+            txtASC.Clear();
+            txtHEX.Clear();
+            txtDEC.Clear();
+        }
+
+        /// <summary>
+        /// This toggles DTR, pauses 100 ms, then toggles it back, giving a pulse on the line. The
+        /// Refresh lets the button caption repaint before the sleep blocks the UI thread. If DTR
+        /// was already on, the pulse goes low instead.
+        /// </summary>
+        private void BtnResetController_Click(object sender, System.EventArgs e)
+        {
+            BtnDTRon_Click(null,null);
+            btnDTRon.Refresh();
+            System.Threading.Thread.Sleep(100);
+            BtnDTRon_Click(null, null);
+        }
+        private void BtnSendClipboard_Click(object sender, System.EventArgs e)
+        {
+            string strText = "";
+
+            if (Clipboard.ContainsText())
+            {
+                strText = Clipboard.GetText();
+                if (CM1.PortOpen)
+                {
+                    CM1.Output = strText;
+                }
+            }
+        }
+        private void Label6_Click(object sender, System.EventArgs e)
+        {
+            Process.Start("http://www.meltavio.example/shop");
+        }
+
+        private void Label7_Click(object sender, System.EventArgs e)
+        {
+            Process.Start("http://www.meltavioworld.example");
+        }
+
+        private void BtnLoadDefaults_Click(object sender, System.EventArgs e)
+        {
+            chkAutoScanPorts.Checked = false;
+            ChkEnableAscii.Checked = true;
+            chkEnableDEC.Checked = false;
+            chkEnableHex.Checked = false;
+
+            cmbCOM.Items.Clear();
+            int I = 0;
+            // This fills COM1 to COM256 without checking which ports exist. Selecting the first
+            // entry and baud index 5 (9600) gives the defaults.
+            do 
+            {
+                cmbCOM.Items.Add("COM" + ((I + 1)).ToString());
+                I = I + 1;
+            }
+            while (I <= 255);
+
+            cmbCOM.SelectedIndex = 0;
+            cmbBaud.SelectedIndex = 5;
+            SaveConfig();
+            lblStatusMsg.Text = "Defaults Loaded";
+
+        }
+        /// <summary>
+        /// If no ports are found, the list stays empty and nothing is selected.
+        /// </summary>
+        private void BtnScanPorts_Click(object sender, System.EventArgs e)
+        {
+            cmbCOM.Items.Clear();
+            string strPort;
+            string[] ports = SerialPort.GetPortNames();
+            foreach (string port in ports)
+            {
+                strPort = port;
+                cmbCOM.Items.Add(strPort);
+            }
+            if (cmbCOM.Items.Count > 0)
+            {
+                cmbCOM.SelectedIndex = 0;
+            }
+
+        }
+
+        /// <summary>
+        /// Auto-scan runs only after startup, on the change made by the user.
+        /// </summary>
+        private void ChkAutoScanPorts_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (StartupDone)
+            {
+                SaveConfig();
+                if (chkAutoScanPorts.Checked == true)
+                {
+                    BtnScanPorts_Click(null, null);
+                }
+            }
+
+        }
+
+
+        private void ChkSendType_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (StartupDone)
+            {
+                SaveConfig();
+            }
+        }
+
+
+        private void ChkSendCRLF_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (StartupDone)
+            {
+                SaveConfig();
+            }
+        }
+
+        private void ChkEnableTYpe_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (StartupDone)
+            {
+                SaveConfig();
+            }
+        }
+
+        private void ChkEchoTyped_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (StartupDone)
+            {
+                SaveConfig();
+            }
+        }
+        private void ChkEnableHex_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (StartupDone)
+            {
+                SaveConfig();
+            }
+        }
+        private void ChkEnableDEC_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (StartupDone)
+            {
+                SaveConfig();
+            }
+        }
+
+
+        private void TmrSend_Tick(object sender, System.EventArgs e)
+        {
+            string x;
+            // A single 240 is sent on every timer tick while the port is open. Start and Stop only
+            // enable or disable the timer.
+            x = Strings.Chr(240).ToString();
+            if (CM1.PortOpen)
+            {
+                CM1.Output = x;
+            }
+        }
+
+        private void BtnStartStream_Click_1(object sender, System.EventArgs e)
+        {
+            tmrSend.Enabled = true;
+        }
+        private void BtnStopStream_Click_1(object sender, System.EventArgs e)
+        {
+            tmrSend.Enabled = false;
+        }
+        private void TrkYaw_Scroll(object sender, System.EventArgs e)
+        {
+
+        }
+        public bool DataFlowing;
+        public bool DataFlowingParams;
+        /// <summary>
+        /// The raw stick inputs are bytes, and the center check and the times-ten display both work
+        /// on them. The progress bars span 80..220, which is 800..2200 at that scale.
+        /// </summary>
+        public byte RudIn;
+        public byte EleIn;
+        public byte ThrIn;
+        public byte ThrMin;
+        public byte ThrMax;
+        public byte ThrCenter;
+        /// <summary>
+        /// The reverse flags only ever hold 0 or 1, set from the matching checkbox by
+        /// UpdateReverseVars.
+        /// </summary>
+        public sbyte ThrRev;
+        public byte EleMin;
+        public byte EleMax;
+        public byte EleCenter;
+        public sbyte EleRev;
+        public byte RudMin;
+        public byte RudMax;
+        public byte RudCenter;
+        public sbyte RudRev;
+        public byte BatteryWarn;
+        public byte BatteryCutoff;
+        public byte BatteryVolts;
+        public byte ADCFactor;
+        public byte ThrAdjust;
+        public sbyte LeftRightAdjust;
+        private void BtnRCLimits_Click(object sender, System.EventArgs e)
+        {
+            Interaction.MsgBox("After clicking OK move all sticks to minimum and maximum.\r\n\r\nClick Done button when finished.", MsgBoxStyle.OkOnly, "RC Limits Callibration....");
+            // The limits start as a narrow 140..160 window around mid-stick, so the travel seen
+            // during calibration can widen them. Nothing in this method widens them itself.
+            ThrMin = 140;
+            ThrMax = 160;
+            EleMin = 140;
+            EleMax = 160;
+            RudMin = 140;
+            RudMax = 160;
+            UpdateReverseVars();
+            BtnRCLimits.Visible = false;
+            BtnCalbDone.Visible = true;
+        }
+        private void BtnCalbDone_Click(object sender, System.EventArgs e)
+        {
+            BtnRCLimits.Visible = true;
+            BtnCalbDone.Visible = false;
+            UpdateReverseVars();
+            string x;
+            // Frame layout: 241, then for throttle, elevator and rudder in turn min, max, center
+            // and reverse flag, then 242. That is 14 characters in all, and the field order must
+            // match what the controller expects.
+            x = Strings.Chr(241).ToString() + Strings.Chr(ThrMin).ToString() + Strings.Chr(ThrMax).ToString() + Strings.Chr(ThrCenter).ToString() + Strings.Chr(ThrRev).ToString() + Strings.Chr(EleMin).ToString() + Strings.Chr(EleMax).ToString() + Strings.Chr(EleCenter).ToString() + Strings.Chr(EleRev).ToString();
+            x = x + Strings.Chr(RudMin).ToString() + Strings.Chr(RudMax).ToString() + Strings.Chr(RudCenter).ToString() + Strings.Chr(RudRev).ToString() + Strings.Chr(242).ToString();
+            if (CM1.PortOpen)
+            {
+                CM1.Output = x;
+            }
+            // The values are multiplied by ten for display, so limits of 140 and 160 show as
+            // 1400,1600.
+            Interaction.MsgBox("New Limits set to" + "\r\n" + "Throttle : " + (ThrMin * 10).ToString() + "," + (ThrMax * 10).ToString() + "" + "\r\n" + "Elevator : " + (EleMin * 10).ToString() + "," + (EleMax * 10).ToString() + "" + "\r\n" + "Rudder : " + (RudMin * 10).ToString() + "," + (RudMax * 10).ToString() + "" + "\r\n");
+        }
+        /// <summary>
+        /// This must run before any frame is built, so the reverse bytes match the checkboxes at
+        /// the moment of sending.
+        /// </summary>
+        private void UpdateReverseVars()
+        {
+            if (ChkThrRev.CheckState == System.Windows.Forms.CheckState.Checked)
+            {
+                ThrRev = 1;
+            }
+            else
+            {
+                ThrRev = 0;
+            }
+            if (ChkEleRev.CheckState == System.Windows.Forms.CheckState.Checked)
+            {
+                EleRev = 1;
+            }
+            else
+            {
+                EleRev = 0;
+            }
+            if (ChkRudRev.CheckState == System.Windows.Forms.CheckState.Checked)
+            {
+                RudRev = 1;
+            }
+            else
+            {
+                RudRev = 0;
+            }
+        }
+        private void BtnRCCenters_Click(object sender, System.EventArgs e)
+        {
+            Interaction.MsgBox("Move all sticks to center and click OK", MsgBoxStyle.OkOnly, "RC Stick Centers Callibration....");
+            // Each stick must read strictly between 130 and 170 before it is taken as a center.
+            // Otherwise the old centers are kept and nothing is sent.
+            if (ThrIn > 130 & ThrIn < 170 & EleIn > 130 & EleIn < 170 & RudIn > 130 & RudIn < 170)
+            {
+                ThrCenter = ThrIn;
+                EleCenter = EleIn;
+                RudCenter = RudIn;
+                // Stick values are shown times ten, so a reading of 150 appears as 1500. The
+                // display scale below uses the same factor.
+                Interaction.MsgBox("New centers set to" + "\r\n" + "Throttle : " + (ThrCenter * 10).ToString() + "" + "\r\n" + "Elevator : " + (EleCenter * 10).ToString() + "" + "\r\n" + "Rudder : " + (RudCenter * 10).ToString() + "" + "\r\n");
+                UpdateReverseVars();
+                string x;
+                // Same 241…242 frame as the limits Done handler, so a change to the frame layout
+                // has to be made in both places.
+                x = Strings.Chr(241).ToString() + Strings.Chr(ThrMin).ToString() + Strings.Chr(ThrMax).ToString() + Strings.Chr(ThrCenter).ToString() + Strings.Chr(ThrRev).ToString() + Strings.Chr(EleMin).ToString() + Strings.Chr(EleMax).ToString() + Strings.Chr(EleCenter).ToString() + Strings.Chr(EleRev).ToString();
+                x = x + Strings.Chr(RudMin).ToString() + Strings.Chr(RudMax).ToString() + Strings.Chr(RudCenter).ToString() + Strings.Chr(RudRev).ToString() + Strings.Chr(242).ToString();
+                if (CM1.PortOpen)
+                {
+                    CM1.Output = x;
+                    // 243 is sent only after a frame has gone out on an open port. If the port is
+                    // closed, nothing is sent at all.
+                    x = Strings.Chr(243).ToString();
+                    CM1.Output = x;
+                }
+            }
+            else
+            {
+                Interaction.MsgBox("Centers out of allowed range. Please center sticks and try again.", MsgBoxStyle.Exclamation, "RC Stick Centers Callibration....");
+            }
+        }
+
+        private void BtnResetParams_Click(object sender, System.EventArgs e)
+        {
+            string x;
+            // A single 239 is sent, and only when the port is open. Otherwise the click does
+            // nothing.
+            x = Strings.Chr(239).ToString();
+            if (CM1.PortOpen)
+            {
+                CM1.Output = x;
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1867,7 +1867,19 @@ namespace Streak_RC_Config
             [System.Diagnostics.DebuggerNonUserCode, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                System.EventHandler handler = this.ChkEnableAscii_CheckedChanged;
+                var ChkEnableAsciiValue = _ChkEnableAscii;
+                if (ChkEnableAsciiValue != null)
+                {
+                    ChkEnableAsciiValue.CheckedChanged -= handler;
+                }
+
                 _ChkEnableAscii = value;
+                ChkEnableAsciiValue = _ChkEnableAscii;
+                if (ChkEnableAsciiValue != null)
+                {
+                    ChkEnableAsciiValue.CheckedChanged += handler;
+                }
             }
         }
 

@@ -25,6 +25,35 @@ namespace Streak_RC_Config
 			InitializeComponent();
 		}
 
+        /// <summary>
+        /// With no valid config.stc (SavedPort still "PORT"), the defaults are loaded and written.
+        /// Otherwise the saved port is listed, after the scan when auto-scan is on, and selected.
+        /// </summary>
+        private void FrmMain_Load(object sender, System.EventArgs e)
+        {
+            if (System.IO.File.Exists(FileName))
+            {
+                LoadValues();
+            }
+            if (SavedPort == "PORT")
+            {
+                BtnLoadDefaults_Click(null, null);
+            }
+            else
+            {
+                if (chkAutoScanPorts.Checked == true)
+                {
+                    BtnScanPorts_Click(null, null);
+                }
+                if (!cmbCOM.Items.Contains(SavedPort))
+                {
+                    cmbCOM.Items.Add(SavedPort);
+                }
+                cmbCOM.SelectedItem = SavedPort;
+            }
+            StartupDone = true;
+        }
+
         string Got;
         string Comin;
         string OutTemp;
@@ -70,10 +99,8 @@ namespace Streak_RC_Config
                 {
                     SaveFailed = false;
                 }
-                // The baud index is accepted from 0 to 10. The baud list has ten entries, indices
-                // 0..9, so index 10 throws in the setter below, and the catch then rewrites the
-                // file.
-                if (!(Conversion.Val(strSplitValues[2]) >= 0 & Conversion.Val(strSplitValues[2]) <= 10))
+                // The baud index is accepted from 0 to 9, the ten entries of the baud list.
+                if (!(Conversion.Val(strSplitValues[2]) >= 0 & Conversion.Val(strSplitValues[2]) <= 9))
                 {
                     SaveFailed = false;
                 }
@@ -157,6 +184,40 @@ namespace Streak_RC_Config
                 ErrInfo = Ex.Message;
             }
             return bAns;
+        }
+
+        /// <summary>
+        /// "COM3" opens CommPort 3. A port that can't be opened is reported and nothing else
+        /// changes.
+        /// </summary>
+        private void BtnConnect_Click(System.Object sender, System.EventArgs e)
+        {
+            if (CM1.PortOpen)
+            {
+                CM1.PortOpen = false;
+                btnConnect.Text = "Connect";
+                btnDTRon.Enabled = false;
+                btnRTSon.Enabled = false;
+                lblStatusMsg.Text = "Disconnected";
+            }
+            else
+            {
+                try
+                {
+                    CM1.CommPort = (short)Conversion.Val(Strings.Mid(cmbCOM.Text, 4));
+                    CM1.Settings = cmbBaud.Text + ",n,8,1";
+                    CM1.PortOpen = true;
+                    btnConnect.Text = "Disconnect";
+                    btnDTRon.Enabled = true;
+                    btnRTSon.Enabled = true;
+                    lblStatusMsg.Text = "Connected to " + cmbCOM.Text;
+                    SaveConfig();
+                }
+                catch (Exception ex)
+                {
+                    lblStatusMsg.Text = "Unable to open " + cmbCOM.Text;
+                }
+            }
         }
 
         private void BtnDTRon_Click(System.Object sender, System.EventArgs e)
@@ -349,6 +410,13 @@ namespace Streak_RC_Config
                 SaveConfig();
             }
         }
+        private void ChkEnableAscii_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (StartupDone)
+            {
+                SaveConfig();
+            }
+        }
         private void ChkEnableHex_CheckedChanged(object sender, System.EventArgs e)
         {
             if (StartupDone)
@@ -529,6 +597,130 @@ namespace Streak_RC_Config
             {
                 CM1.Output = x;
             }
+        }
+
+        /// <summary>
+        /// Frames may arrive split over several calls. Got gathers a live frame (240, ThrIn,
+        /// EleIn, RudIn, BatteryVolts, 242), Parameters a parameters frame (241, the 12 bytes of
+        /// the program's own frame, BatteryWarn, BatteryCutoff, 242). Every marker byte (239 to
+        /// 243) ends the frame in progress, and a frame of the wrong length is dropped.
+        /// </summary>
+        private void CM1_OnComm(object sender, System.EventArgs e)
+        {
+            Comin = CM1.Input.ToString();
+            string Hex = "";
+            OutTemp = "";
+            foreach (char c in Comin)
+            {
+                Hex = Hex + Strings.Asc(c).ToString("X2") + " ";
+                OutTemp = OutTemp + Strings.Asc(c).ToString() + " ";
+            }
+            if (ChkEnableAscii.Checked)
+            {
+                txtASC.AppendText(Comin);
+            }
+            if (chkEnableHex.Checked)
+            {
+                txtHEX.AppendText(Hex);
+            }
+            if (chkEnableDEC.Checked)
+            {
+                txtDEC.AppendText(OutTemp);
+            }
+            foreach (char c in Comin)
+            {
+                if (Strings.Asc(c) < 239)
+                {
+                    if (DataFlowing)
+                    {
+                        Got = Got + c;
+                    }
+                    else if (DataFlowingParams)
+                    {
+                        Parameters = Parameters + c;
+                    }
+                }
+                else
+                {
+                    if (Strings.Asc(c) == 242 && DataFlowing && Got.Length == 4)
+                    {
+                        ShowLiveValues();
+                    }
+                    if (Strings.Asc(c) == 242 && DataFlowingParams && Parameters.Length == 14)
+                    {
+                        ShowParameters();
+                    }
+                    DataFlowing = Strings.Asc(c) == 240;
+                    DataFlowingParams = Strings.Asc(c) == 241;
+                    Got = "";
+                    Parameters = "";
+                }
+            }
+        }
+        /// <summary>
+        /// While a limits calibration runs (Done visible), the limits widen to take in each value.
+        /// </summary>
+        private void ShowLiveValues()
+        {
+            ThrIn = (byte)Strings.Asc(Got[0]);
+            EleIn = (byte)Strings.Asc(Got[1]);
+            RudIn = (byte)Strings.Asc(Got[2]);
+            BatteryVolts = (byte)Strings.Asc(Got[3]);
+            PrgBarThr.Value = ThrIn;
+            PrgBarEle.Value = EleIn;
+            PrgBarRud.Value = RudIn;
+            LblThrVal.Text = (ThrIn * 10).ToString();
+            LblEleVal.Text = (EleIn * 10).ToString();
+            LblRudVal.Text = (RudIn * 10).ToString();
+            LblBatteryVolts.Text = "Voltage : " + (BatteryVolts / 10.0).ToString() + "V";
+            if (BtnCalbDone.Visible)
+            {
+                ThrMin = Math.Min(ThrMin, ThrIn);
+                ThrMax = Math.Max(ThrMax, ThrIn);
+                EleMin = Math.Min(EleMin, EleIn);
+                EleMax = Math.Max(EleMax, EleIn);
+                RudMin = Math.Min(RudMin, RudIn);
+                RudMax = Math.Max(RudMax, RudIn);
+                ShowLimits();
+            }
+        }
+        private void ShowParameters()
+        {
+            ThrMin = (byte)Strings.Asc(Parameters[0]);
+            ThrMax = (byte)Strings.Asc(Parameters[1]);
+            ThrCenter = (byte)Strings.Asc(Parameters[2]);
+            ThrRev = (sbyte)Strings.Asc(Parameters[3]);
+            EleMin = (byte)Strings.Asc(Parameters[4]);
+            EleMax = (byte)Strings.Asc(Parameters[5]);
+            EleCenter = (byte)Strings.Asc(Parameters[6]);
+            EleRev = (sbyte)Strings.Asc(Parameters[7]);
+            RudMin = (byte)Strings.Asc(Parameters[8]);
+            RudMax = (byte)Strings.Asc(Parameters[9]);
+            RudCenter = (byte)Strings.Asc(Parameters[10]);
+            RudRev = (sbyte)Strings.Asc(Parameters[11]);
+            BatteryWarn = (byte)Strings.Asc(Parameters[12]);
+            BatteryCutoff = (byte)Strings.Asc(Parameters[13]);
+            ChkThrRev.Checked = ThrRev == 1;
+            ChkEleRev.Checked = EleRev == 1;
+            ChkRudRev.Checked = RudRev == 1;
+            ShowLimits();
+            LblThrCenter.Text = (ThrCenter * 10).ToString();
+            LblEleCenter.Text = (EleCenter * 10).ToString();
+            LblRudCenter.Text = (RudCenter * 10).ToString();
+            LblBatteryWarn.Text = "Warning at : " + (BatteryWarn / 10.0).ToString() + "V";
+            LblBatteryCut.Text = "Cut-off at : " + (BatteryCutoff / 10.0).ToString() + "V";
+        }
+        /// <summary>
+        /// The limits are shown times ten, as the stick values are.
+        /// </summary>
+        private void ShowLimits()
+        {
+            LblThrMin.Text = (ThrMin * 10).ToString();
+            LblThrMax.Text = (ThrMax * 10).ToString();
+            LblEleMin.Text = (EleMin * 10).ToString();
+            LblEleMax.Text = (EleMax * 10).ToString();
+            LblRudMin.Text = (RudMin * 10).ToString();
+            LblRudMax.Text = (RudMax * 10).ToString();
         }
     }
 }

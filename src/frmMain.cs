@@ -629,7 +629,8 @@ namespace Streak_RC_Config
             }
             foreach (char c in Comin)
             {
-                if (Strings.Asc(c) < 239)
+                int Code = Strings.Asc(c);
+                if (Code < 239)
                 {
                     if (DataFlowing)
                     {
@@ -642,16 +643,16 @@ namespace Streak_RC_Config
                 }
                 else
                 {
-                    if (Strings.Asc(c) == 242 && DataFlowing && Got.Length == 4)
+                    if (Code == 242 && DataFlowing && Got.Length == 4)
                     {
                         ShowLiveValues();
                     }
-                    if (Strings.Asc(c) == 242 && DataFlowingParams && Parameters.Length == 14)
+                    if (Code == 242 && DataFlowingParams && Parameters.Length == 14)
                     {
                         ShowParameters();
                     }
-                    DataFlowing = Strings.Asc(c) == 240;
-                    DataFlowingParams = Strings.Asc(c) == 241;
+                    DataFlowing = Code == 240;
+                    DataFlowingParams = Code == 241;
                     Got = "";
                     Parameters = "";
                 }

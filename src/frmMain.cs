@@ -72,7 +72,11 @@ namespace Streak_RC_Config
         public void SaveConfig()
         {
             ConfigText = chkAutoScanPorts.Checked.ToString() + "\r" + cmbCOM.SelectedItem + "\r" + cmbBaud.SelectedIndex + "\r" + ChkEnableAscii.Checked + "\r" + chkEnableHex.Checked + "\r" + chkEnableDEC.Checked;
-            SaveTextToFile(ConfigText, FileName);
+            string ErrInfo = "";
+            if (!SaveTextToFile(ConfigText, FileName, ref ErrInfo))
+            {
+                Interaction.MsgBox("Settings could not be saved to " + FileName + "\r\n\r\n" + ErrInfo, MsgBoxStyle.Exclamation, "Save Settings");
+            }
 
         }
         /// <summary>
@@ -165,10 +169,9 @@ namespace Streak_RC_Config
 
         }
         /// <summary>
-        /// ErrInfo is a by-value parameter, so the message stored in it never reaches the caller.
-        /// Only the return value reports success.
+        /// The return value reports success; on a failure ErrInfo is given the error message.
         /// </summary>
-        public bool SaveTextToFile(string strData, string FullPath, string ErrInfo = "")
+        public bool SaveTextToFile(string strData, string FullPath, ref string ErrInfo)
         {
             bool bAns = false;
             try

@@ -210,6 +210,22 @@ namespace Streak_RC_Config.Tests
         }
 
         [Test]
+        public void SettingsThatCannotBeWrittenAreReported()
+        {
+            Start(null);
+            File.Delete(ConfigFile);
+            Directory.CreateDirectory(ConfigFile);
+            try
+            {
+                CollectionAssert.AreEqual(new[] { "Save Settings" }, ClickThroughBoxes("btnLoadDefaults"));
+            }
+            finally
+            {
+                Directory.Delete(ConfigFile);
+            }
+        }
+
+        [Test]
         public void ConnectThenDisconnect()
         {
             Start(null);

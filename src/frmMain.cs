@@ -80,8 +80,8 @@ namespace Streak_RC_Config
 
         }
         /// <summary>
-        /// SaveFailed actually means "all fields valid": any check that fails clears it, and the
-        /// values are applied only while it stays true.
+        /// Any check that fails clears ValuesValid, and the values are applied only while it stays
+        /// true.
         /// </summary>
         public void LoadValues()
         {
@@ -89,7 +89,7 @@ namespace Streak_RC_Config
             // The file is opened outside the try block, so a missing file throws to the caller
             // instead of being rewritten with the current settings.
             System.IO.StreamReader MyReader = new System.IO.StreamReader(FileName);
-            bool SaveFailed = true;
+            bool ValuesValid = true;
             LoadedValues = MyReader.ReadToEnd();
             MyReader.Close();
             string[] strSplitValues = LoadedValues.Split('\r');
@@ -97,30 +97,30 @@ namespace Streak_RC_Config
             {
                 if (!(strSplitValues[0].Contains("True") | strSplitValues[0].Contains("False")))
                 {
-                    SaveFailed = false;
+                    ValuesValid = false;
                 }
                 if (!strSplitValues[1].Contains("COM"))
                 {
-                    SaveFailed = false;
+                    ValuesValid = false;
                 }
                 // The baud index is accepted from 0 to 9, the ten entries of the baud list.
                 if (!(Conversion.Val(strSplitValues[2]) >= 0 & Conversion.Val(strSplitValues[2]) <= 9))
                 {
-                    SaveFailed = false;
+                    ValuesValid = false;
                 }
                 if (!(strSplitValues[3].Contains("True") | strSplitValues[3].Contains("False")))
                 {
-                    SaveFailed = false;
+                    ValuesValid = false;
                 }
                 if (!(strSplitValues[4].Contains("True") | strSplitValues[4].Contains("False")))
                 {
-                    SaveFailed = false;
+                    ValuesValid = false;
                 }
                 if (!(strSplitValues[5].Contains("True") | strSplitValues[5].Contains("False")))
                 {
-                    SaveFailed = false;
+                    ValuesValid = false;
                 }
-                if (SaveFailed)
+                if (ValuesValid)
                 {
 
                     if (strSplitValues[0] == "True")
@@ -163,7 +163,7 @@ namespace Streak_RC_Config
             }
             catch (Exception ex)
             {
-                SaveFailed = false;
+                ValuesValid = false;
                 SaveConfig();
             }
 

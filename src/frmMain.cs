@@ -176,9 +176,9 @@ namespace Streak_RC_Config
             bool bAns = false;
             try
             {
-                System.IO.StreamWriter objReader = new System.IO.StreamWriter(FullPath);
-                objReader.Write(strData);
-                objReader.Close();
+                System.IO.StreamWriter objWriter = new System.IO.StreamWriter(FullPath);
+                objWriter.Write(strData);
+                objWriter.Close();
                 bAns = true;
             }
             catch (Exception Ex)

@@ -1343,7 +1343,7 @@ namespace Streak_RC_Config
             [System.Diagnostics.DebuggerNonUserCode, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler handler = this.BtnStopStream_Click_1;
+                System.EventHandler handler = this.BtnStopStream_Click;
                 var btnStopStreamValue = _btnStopStream;
                 if (btnStopStreamValue != null)
                 {
@@ -1371,7 +1371,7 @@ namespace Streak_RC_Config
             [System.Diagnostics.DebuggerNonUserCode, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler handler = this.BtnStartStream_Click_1;
+                System.EventHandler handler = this.BtnStartStream_Click;
                 var btnStartStreamValue = _btnStartStream;
                 if (btnStartStreamValue != null)
                 {

@@ -448,11 +448,11 @@ namespace Streak_RC_Config
             }
         }
 
-        private void BtnStartStream_Click_1(object sender, System.EventArgs e)
+        private void BtnStartStream_Click(object sender, System.EventArgs e)
         {
             tmrSend.Enabled = true;
         }
-        private void BtnStopStream_Click_1(object sender, System.EventArgs e)
+        private void BtnStopStream_Click(object sender, System.EventArgs e)
         {
             tmrSend.Enabled = false;
         }

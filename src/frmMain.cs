@@ -333,7 +333,7 @@ namespace Streak_RC_Config
             // entry and baud index 5 (9600) gives the defaults.
             do 
             {
-                cmbCOM.Items.Add("COM" + ((I + 1)).ToString());
+                cmbCOM.Items.Add("COM" + (I + 1).ToString());
                 I = I + 1;
             }
             while (I <= 255);
@@ -350,12 +350,10 @@ namespace Streak_RC_Config
         private void BtnScanPorts_Click(object sender, System.EventArgs e)
         {
             cmbCOM.Items.Clear();
-            string strPort;
             string[] ports = SerialPort.GetPortNames();
             foreach (string port in ports)
             {
-                strPort = port;
-                cmbCOM.Items.Add(strPort);
+                cmbCOM.Items.Add(port);
             }
             if (cmbCOM.Items.Count > 0)
             {
@@ -438,13 +436,11 @@ namespace Streak_RC_Config
 
         private void TmrSend_Tick(object sender, System.EventArgs e)
         {
-            string x;
             // A single 240 is sent on every timer tick while the port is open. Start and Stop only
             // enable or disable the timer.
-            x = Strings.Chr(240).ToString();
             if (CM1.PortOpen)
             {
-                CM1.Output = x;
+                CM1.Output = Strings.Chr(240).ToString();
             }
         }
 
@@ -580,8 +576,7 @@ namespace Streak_RC_Config
                     CM1.Output = x;
                     // 243 is sent only after a frame has gone out on an open port. If the port is
                     // closed, nothing is sent at all.
-                    x = Strings.Chr(243).ToString();
-                    CM1.Output = x;
+                    CM1.Output = Strings.Chr(243).ToString();
                 }
             }
             else
@@ -592,13 +587,11 @@ namespace Streak_RC_Config
 
         private void BtnResetParams_Click(object sender, System.EventArgs e)
         {
-            string x;
             // A single 239 is sent, and only when the port is open. Otherwise the click does
             // nothing.
-            x = Strings.Chr(239).ToString();
             if (CM1.PortOpen)
             {
-                CM1.Output = x;
+                CM1.Output = Strings.Chr(239).ToString();
             }
         }
 
